@@ -484,6 +484,7 @@ namespace DecorateEditorSharp
             this.tlsbFind.Name = "tlsbFind";
             this.tlsbFind.Size = new System.Drawing.Size(23, 22);
             this.tlsbFind.Text = "Find";
+            this.tlsbFind.Click += new System.EventHandler(this.FindToolStripMenuItemClick);
             // 
             // tlsbFindNext
             // 
@@ -493,6 +494,7 @@ namespace DecorateEditorSharp
             this.tlsbFindNext.Name = "tlsbFindNext";
             this.tlsbFindNext.Size = new System.Drawing.Size(23, 22);
             this.tlsbFindNext.Text = "Find Next";
+            this.tlsbFindNext.Click += new System.EventHandler(this.FindNextToolStripMenuItemClick);
             // 
             // tlsbReplace
             // 
