@@ -175,6 +175,7 @@ namespace DecorateEditorSharp
             if (this.GetConfirmation())
             {
                 this.txtEditor.Text = "";
+                this.OriginalData = "";
                 this.CurrentFileName = "";
                 this.Text = "Decorate Editor Sharp - Untitled";
                 return true;
