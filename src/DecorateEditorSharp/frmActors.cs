@@ -511,7 +511,7 @@ namespace DecorateEditorSharp
 		void CmdCancelClick(object sender, EventArgs e)
 		{
 			cancel = true;
-			this.Hide();
+			this.Close();
 		}
 		
 		void CmdOKClick(object sender, EventArgs e)

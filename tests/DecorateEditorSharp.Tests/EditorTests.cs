@@ -54,6 +54,7 @@ namespace DecorateEditorSharp.Tests
 
 				Ui.Answer(f => { Fill(f, "txtName", "Imp4"); Ui.Press(f, "Cancel"); });
 				Assert.Equal("actor Imp2\r\n{\r\n}\r\nactor Imp3\r\n{\r\n}", Open(main, "itmCodeActor"));
+				Assert.True(main.Enabled);
 			});
 		}
 
