@@ -21,15 +21,6 @@ namespace DecorateEditorSharp.Tests
 			return Ui.Get<TextBox>(main, "txtEditor").Text;
 		}
 
-		static void Fill(Form f, params string[] nameValues)
-		{
-			for (int i = 0; i < nameValues.Length; i += 2) {
-				var c = f.Controls.Find(nameValues[i], true).Single();
-				if (c is NumericUpDown) ((NumericUpDown)c).Value = decimal.Parse(nameValues[i + 1]);
-				else c.Text = nameValues[i + 1];
-			}
-		}
-
 		static void Check(Form f, string list, params string[] games)
 		{
 			var box = Ui.Get<CheckedListBox>(f, list);
@@ -46,13 +37,13 @@ namespace DecorateEditorSharp.Tests
 		{
 			Ui.Run(() => {
 				var main = Start("");
-				Ui.Answer(f => { Fill(f, "txtName", "Imp2"); Ui.Press(f, "OK"); });
+				Ui.Answer(f => { Ui.Fill(f, "txtName", "Imp2"); Ui.Press(f, "OK"); });
 				Assert.Equal("actor Imp2\r\n{\r\n}", Open(main, "itmCodeActor"));
 
-				Ui.Answer(f => { Fill(f, "txtName", "Imp3"); Ui.Press(f, "OK"); });
+				Ui.Answer(f => { Ui.Fill(f, "txtName", "Imp3"); Ui.Press(f, "OK"); });
 				Assert.Equal("actor Imp2\r\n{\r\n}\r\nactor Imp3\r\n{\r\n}", Open(main, "tlsbActors"));
 
-				Ui.Answer(f => { Fill(f, "txtName", "Imp4"); Ui.Press(f, "Cancel"); });
+				Ui.Answer(f => { Ui.Fill(f, "txtName", "Imp4"); Ui.Press(f, "Cancel"); });
 				Assert.Equal("actor Imp2\r\n{\r\n}\r\nactor Imp3\r\n{\r\n}", Open(main, "itmCodeActor"));
 				Assert.True(main.Enabled);
 			});
@@ -60,7 +51,7 @@ namespace DecorateEditorSharp.Tests
 
 		static void FillKey(Form f)
 		{
-			Fill(f, "txtName", "BlueCard2", "txtDoomEdNum", "5", "txtPickupMessage", "Picked up", "txtIcon", "STKEYS0",
+			Ui.Fill(f, "txtName", "BlueCard2", "txtDoomEdNum", "5", "txtPickupMessage", "Picked up", "txtIcon", "STKEYS0",
 			     "txtSprite", "BKEY", "txtFrames", "A", "txtBrightFrames", "B", "txtDelay", "4");
 			Check(f, "chkGames", "Strife", "Doom");
 		}
@@ -102,7 +93,7 @@ namespace DecorateEditorSharp.Tests
 
 		static void FillDecoration(Form f)
 		{
-			Fill(f, "txtName", "Pillar", "txtParent", "", "txtDoomEdNum", "3000", "txtReplaces", "TallGreenColumn",
+			Ui.Fill(f, "txtName", "Pillar", "txtParent", "", "txtDoomEdNum", "3000", "txtReplaces", "TallGreenColumn",
 			     "txtHeight", "64", "txtRadius", "16", "txtSprite", "COL1", "txtFrames", "A", "txtBrightFrames", "B", "txtDelay", "8");
 			Ui.Get<CheckBox>(f, "chkSolid").Checked = true;
 			Check(f, "chkGames", "Doom");

@@ -64,11 +64,6 @@ namespace DecorateEditorSharp.Tests
 			Assert.Equal(new object[] { "Hexen" }, target.CheckedItems.Cast<object>());
 		}
 
-		static void Fill(Form f, params string[] nameValues)
-		{
-			for (int i = 0; i < nameValues.Length; i += 2) f.Controls.Find(nameValues[i], true)[0].Text = nameValues[i + 1];
-		}
-
 		static void Tick(Form f, params string[] names)
 		{
 			foreach (var name in names) ((CheckBox)f.Controls.Find(name, true)[0]).Checked = true;
@@ -79,7 +74,7 @@ namespace DecorateEditorSharp.Tests
 		{
 			Ui.Run(() => {
 				var actors = new frmActors();
-				Fill(actors, "txtName", "Zombie2", "txtParent", "ZombieMan", "txtDoomEdNum", "3004", "txtReplaces", "ZombieMan",
+				Ui.Fill(actors, "txtName", "Zombie2", "txtParent", "ZombieMan", "txtDoomEdNum", "3004", "txtReplaces", "ZombieMan",
 				     "txtDBCategory", "Monsters", "txtHealth", "40", "txtSeeSound", "grunt/sight", "txtObituary", "%o was shot.",
 				     "txtDropItems", "Clip, Shell", "txtExtra", "Mass 100", "txtFlags", "+FLOAT");
 				Tick(actors, "chkMonster", "chkProjectile", "chkClearFlags", "chkSkipSuper");
@@ -95,7 +90,7 @@ namespace DecorateEditorSharp.Tests
 		{
 			Ui.Run(() => {
 				var actors = new frmActors();
-				Fill(actors, "txtName", "A", "txtStates", "Spawn:\r\nTROO A 4\r\nLoop");
+				Ui.Fill(actors, "txtName", "A", "txtStates", "Spawn:\r\nTROO A 4\r\nLoop");
 				Assert.Equal("actor A\r\n{\r\n\tStates\r\n\t{\r\n\t\tSpawn:\r\n\t\t\tTROO A 4\r\n\t\t\tLoop\r\n}\r\n}", actors.GetCode());
 				((CheckBox)actors.Controls.Find("chkAutoindent", true)[0]).Checked = false;
 				Assert.Equal("actor A\r\n{\r\n\tStates\r\n\t{\r\nSpawn:\r\nTROO A 4\r\nLoop\r\n}\r\n}", actors.GetCode());

@@ -114,6 +114,16 @@ namespace DecorateEditorSharp.Tests
 			return f => Press(f, text);
 		}
 
+		/// <summary>Types each value into the control of that name; a number box takes it as its value.</summary>
+		public static void Fill(Form f, params string[] nameValues)
+		{
+			for (int i = 0; i < nameValues.Length; i += 2) {
+				var c = f.Controls.Find(nameValues[i], true).Single();
+				if (c is NumericUpDown) ((NumericUpDown)c).Value = decimal.Parse(nameValues[i + 1]);
+				else c.Text = nameValues[i + 1];
+			}
+		}
+
 		public static T Get<T>(Control form, string name) where T : Control
 		{
 			return (T)form.Controls.Find(name, true).Single();
