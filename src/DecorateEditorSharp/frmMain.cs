@@ -130,9 +130,10 @@ namespace DecorateEditorSharp
             {
                 return false;
             }
-            var Writer = new StreamWriter(Filename, false);
+            StreamWriter Writer = null;
             try
             {
+                Writer = new StreamWriter(Filename, false);
                 Writer.Write(this.txtEditor.Text);
                 this.Text = "Decorate Editor Sharp - " + Filename;
                 this.CurrentFileName = Filename;
@@ -143,7 +144,7 @@ namespace DecorateEditorSharp
             catch
             {
                 MessageBox.Show("An error occurred", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                Writer.Close();
+                Writer?.Close();
                 return false;
             }
         }
@@ -154,9 +155,10 @@ namespace DecorateEditorSharp
             {
                 return this.File_SaveAs();
             }
-            var Writer = new StreamWriter(this.CurrentFileName, false);
+            StreamWriter Writer = null;
             try
             {
+                Writer = new StreamWriter(this.CurrentFileName, false);
                 Writer.Write(this.txtEditor.Text);
                 this.OriginalData = this.txtEditor.Text;
                 Writer.Close();
@@ -165,7 +167,7 @@ namespace DecorateEditorSharp
             catch (Exception)
             {
                 MessageBox.Show("An error occurred", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                Writer.Close();
+                Writer?.Close();
                 return false;
             }
         }
@@ -196,14 +198,23 @@ namespace DecorateEditorSharp
         {
             if (GetConfirmation())
             {
-                var WriteConfig = new StreamWriter(Application.StartupPath + "\\config.cfg", false);
-                WriteConfig.WriteLine(this.WindowState);
-                this.WindowState = FormWindowState.Normal;
-                WriteConfig.WriteLine(this.Width);
-                WriteConfig.WriteLine(this.Height);
-                WriteConfig.WriteLine(this.Left);
-                WriteConfig.WriteLine(this.Top);
-                WriteConfig.Close();
+                StreamWriter WriteConfig = null;
+                try
+                {
+                    WriteConfig = new StreamWriter(Application.StartupPath + "\\config.cfg", false);
+                    WriteConfig.WriteLine(this.WindowState);
+                    this.WindowState = FormWindowState.Normal;
+                    WriteConfig.WriteLine(this.Width);
+                    WriteConfig.WriteLine(this.Height);
+                    WriteConfig.WriteLine(this.Left);
+                    WriteConfig.WriteLine(this.Top);
+                    WriteConfig.Close();
+                }
+                catch (Exception)
+                {
+                    // The layout is not kept where the program's folder cannot be written; the window still closes.
+                    WriteConfig?.Close();
+                }
             }
             else
             {
@@ -223,9 +234,10 @@ namespace DecorateEditorSharp
                 {
                     return false;
                 }
-                var Reader = new StreamReader(Filename);
+                StreamReader Reader = null;
                 try
                 {
+                    Reader = new StreamReader(Filename);
                     this.txtEditor.Text = Reader.ReadToEnd();
                     this.OriginalData = this.txtEditor.Text;
                     this.Text = "Decorate Editor Sharp - " + Filename;
@@ -236,7 +248,7 @@ namespace DecorateEditorSharp
                 catch
                 {
                     MessageBox.Show("An error occurred", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                    Reader.Close();
+                    Reader?.Close();
                     return false;
                 }
             }

@@ -63,7 +63,13 @@ namespace DecorateEditorSharp.Tests
 				main.Close();
 				Assert.Equal(new[] { "Normal", "500", "400", "30", "40" }, File.ReadAllLines(Ui.Config));
 
-				Assert.Equal(new Rectangle(30, 40, 500, 400), Start().Bounds);
+				var again = Start();
+				Assert.Equal(new Rectangle(30, 40, 500, 400), again.Bounds);
+
+				File.Delete(Ui.Config);
+				Directory.CreateDirectory(Ui.Config);
+				try { again.Close(); } finally { Directory.Delete(Ui.Config); }
+				Assert.False(again.Visible);
 			});
 		}
 
@@ -108,6 +114,38 @@ namespace DecorateEditorSharp.Tests
 				main.Close();
 				Assert.False(main.Visible);
 			});
+		}
+
+		[Fact]
+		public void SaveAndOpenErrorsAreReportedAndKeepTheText()
+		{
+			string missing = Path.Combine(dir, "missing", "a.txt"), sub = Path.Combine(dir, "sub"), gone = Path.Combine(sub, "b.txt"), locked = Path.Combine(dir, "locked.txt");
+			int errors = 0;
+			Action<Form> error = f => { if (f.Text == "Error") errors++; Ui.Press(f, "OK"); };
+			Ui.Run(() => {
+				var main = Start();
+				Editor(main).Text = "actor A {}";
+				Ui.Answer(Ui.Choose(missing), error);
+				Click(main, "itmFileSaveAs");
+				Assert.Equal("Decorate Editor Sharp - Untitled", main.Text);
+
+				Directory.CreateDirectory(sub);
+				Ui.Answer(Ui.Choose(gone));
+				Click(main, "tlsbSaveAs");
+				Directory.Delete(sub, true);
+				Editor(main).Text = "actor B {}";
+				Ui.Answer(error);
+				Click(main, "itmFileSave");
+
+				File.WriteAllText(locked, "actor C {}");
+				using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) {
+					Ui.Answer(Ui.Pressing("No"), Ui.Choose(locked), error);
+					Click(main, "itmFileOpen");
+				}
+				Assert.Equal("actor B {}", Editor(main).Text);
+				Assert.Equal("Decorate Editor Sharp - " + gone, main.Text);
+			});
+			Assert.Equal(3, errors);
 		}
 
 		[Fact]
