@@ -136,6 +136,10 @@ namespace DecorateEditorSharp
 			{
 				fActors.txtExtra.Text = "+SOLID";
 			}
+			else
+			{
+				fActors.txtExtra.Text = "";
+			}
 			
 			fActors.txtName.Text = txtName.Text;
 			fActors.txtStates.Text = states;

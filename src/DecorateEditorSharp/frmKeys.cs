@@ -130,6 +130,7 @@ namespace DecorateEditorSharp
 			fActors.txtDoomEdNum.Text = txtDoomEdNum.Value.ToString();
 			fActors.txtParent.Text = txtParent.Text;
 			fActors.tBox = tBox;
+			fActors.txtExtra.Text = "";
 			if(txtPickupMessage.Text != "") fActors.txtExtra.Text += "Inventory.Pickupmessage \"" + txtPickupMessage.Text + "\"\r\n";
 			if(txtIcon.Text != "") fActors.txtExtra.Text += "Inventory.Icon \"" + txtIcon.Text + "\"";
 			fActors.txtStates.Text = "Spawn:\r\n";
