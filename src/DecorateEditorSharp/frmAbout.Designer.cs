@@ -29,6 +29,7 @@ namespace DecorateEditorSharp {
 		{
             frmMain frm = new frmMain();
 			this.Icon = frm.Icon;
+			frm.Dispose();
 		}
 		void BtnSupportClick(object sender, System.EventArgs e)
 		{

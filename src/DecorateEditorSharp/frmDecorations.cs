@@ -174,6 +174,7 @@ namespace DecorateEditorSharp
 				{
 					components.Dispose();
 				}
+				fActors.Dispose();
 			}
 			base.Dispose( disposing );
 		}

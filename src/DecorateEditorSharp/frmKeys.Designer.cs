@@ -14,6 +14,7 @@ namespace DecorateEditorSharp
 				if (components != null) {
 					components.Dispose();
 				}
+				fActors.Dispose();
 			}
 			base.Dispose(disposing);
 		}

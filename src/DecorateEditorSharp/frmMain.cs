@@ -202,7 +202,7 @@ namespace DecorateEditorSharp
                 try
                 {
                     WriteConfig = new StreamWriter(Application.StartupPath + "\\config.cfg", false);
-                    WriteConfig.WriteLine(this.WindowState);
+                    WriteConfig.WriteLine(this.WindowState == FormWindowState.Minimized ? FormWindowState.Normal : this.WindowState);
                     this.WindowState = FormWindowState.Normal;
                     WriteConfig.WriteLine(this.Width);
                     WriteConfig.WriteLine(this.Height);
@@ -362,6 +362,7 @@ namespace DecorateEditorSharp
             ib.ShowDialog();
             string result = ib.InputResponse;
             ib.Close();
+            ib.Dispose();
 
             return result;
         }
@@ -404,18 +405,21 @@ namespace DecorateEditorSharp
             {
                 Actors.Close();
             }
+            Actors.Dispose();
         }
         void ShowKeys()
         {
             var Keys = new frmKeys();
             Keys.tBox = this.txtEditor;
             Keys.ShowDialog();
+            Keys.Dispose();
         }
         void ShowDecoration()
         {
             var Decoration = new frmDecorations();
             Decoration.tBox = txtEditor;
             Decoration.ShowDialog();
+            Decoration.Dispose();
         }
         void KeyEditorToolStripMenuItemClick(object sender, EventArgs e)
         {
@@ -442,6 +446,7 @@ namespace DecorateEditorSharp
             var Replace = new frmReplace();
             Replace.tBox = this.txtEditor;
             Replace.ShowDialog();
+            Replace.Dispose();
         }
         void ItmEditReplaceClick(object sender, EventArgs e)
         {
