@@ -1884,7 +1884,7 @@ namespace DecorateEditorSharp
 									"00 00 ff",
 									"ff ff 00",
 									"00 ff ff",
-									"ff ff 00",
+									"ff ff ff",
 									"ff 00 ff"});
 			this.cmbBloodColor.Location = new System.Drawing.Point(6, 32);
 			this.cmbBloodColor.Name = "cmbBloodColor";
