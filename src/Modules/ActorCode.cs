@@ -58,8 +58,8 @@ namespace Modules
 			return szFinal;
 		}
 		/// <summary>
-		/// Trimmed lines that end in a colon get tab1, all other lines get tab2, and blank lines
-		/// are dropped.
+		/// Removes every carriage return and turns tabs into spaces; trimmed lines that end in a
+		/// colon get tab1, all other lines get tab2, and blank lines are dropped.
 		/// </summary>
 		public String IndentStates(String data, String szLine, String tab1, String tab2)
 		{
@@ -71,8 +71,8 @@ namespace Modules
 			szFinal = "";
 			szCur = "";
 			
-			szTemp.Replace("\r", "");
-			szTemp.Replace("\t", "");
+			szTemp = szTemp.Replace("\r", "");
+			szTemp = szTemp.Replace("\t", " ");
 			
 			foreach(String line in szTemp.Split('\n'))
 			{
